@@ -10,7 +10,8 @@ public class SiteTests
     public void RootAnswersWithAspNetsNotFoundPage()
     {
         var fastCgi = Repository.Start("fastcgi-mono-server4", "/applications=/:001_EvneDor/src/EvneDor /socket=tcp:127.0.0.1:9000");
-        Repository.Run("nginx", "-p " + Repository.Root + "/001_EvneDor -c nginx.conf");
+        string nginx = "-p " + Repository.Root + "/001_EvneDor -c nginx.conf";
+        Repository.Run("nginx", nginx);
         try
         {
             int status = 0;
@@ -24,7 +25,7 @@ public class SiteTests
         }
         finally
         {
-            Repository.Run("nginx", "-p " + Repository.Root + "/001_EvneDor -c nginx.conf -s stop");
+            Repository.Run("nginx", nginx + " -s stop");
             fastCgi.Kill();
         }
     }
