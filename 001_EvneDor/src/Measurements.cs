@@ -105,10 +105,10 @@ internal struct Measurements
     /// </summary>
     public void Reset()
     {
-        this.reading1 = (float)0;
-        this.reading2 = (float)0;
-        this.reading3 = (float)0;
-        this.reading4 = (float)0;
-        this.reading5 = (float)0;
+        this.reading1 = 0f;
+        this.reading2 = 0f;
+        this.reading3 = 0f;
+        this.reading4 = 0f;
+        this.reading5 = 0f;
     }
 }
