@@ -26,7 +26,7 @@ namespace WebServiceDemoApp.MyService1 {
             if ((urlSetting != null)) {
                 // Any non-null setting is taken as the address as it stands, including an empty
                 // value, because only null selects the fallback.
-                this.Url = urlSetting + "";
+                this.Url = urlSetting;
             }
             else {
                 this.Url = "http://bcgen.com/demo/linear-xml.asmx";
