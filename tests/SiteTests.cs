@@ -9,8 +9,8 @@ public class SiteTests
     [Fact]
     public void RootAnswersWithAspNetsNotFoundPage()
     {
-        var fastCgi = Repository.Start("fastcgi-mono-server4", "/applications=/:001_EvneDor/src/EvneDor /socket=tcp:127.0.0.1:9000");
-        string nginx = "-p " + Repository.Root + "/001_EvneDor -c nginx.conf";
+        var fastCgi = Repository.Start("fastcgi-mono-server4", "/applications=/:EvneDor /socket=tcp:127.0.0.1:9000");
+        string nginx = "-p " + Repository.Root + " -c nginx.conf";
         Repository.Run("nginx", nginx);
         try
         {
